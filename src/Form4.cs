@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace Vnější_balistika
 {
-    [DesignerGenerated]
     public partial class Seznam_střel : Form
     {
         /// <summary>

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 using Vnější_balistika.My;
-using Vnější_balistika.My.Resources;
 
 namespace Vnější_balistika
 {
