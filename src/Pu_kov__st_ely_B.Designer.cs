@@ -60,7 +60,7 @@ namespace Vnější_balistika
             ListView1.Items[a].SubItems.Add("0,226");
             a = a + 1;
 
-            ListView1.Items.Add("Target 22 inch");
+            ListView1.Items.Add("Target .22 inch");
             ListView1.Items[a].SubItems.Add("VLD");
             ListView1.Items[a].SubItems.Add("90");
             ListView1.Items[a].SubItems.Add("0,274");
@@ -226,7 +226,7 @@ namespace Vnější_balistika
             ListView1.Items[a].SubItems.Add("0,320");
             a = a + 1;
 
-            ListView1.Items.Add("Target.30 inch");
+            ListView1.Items.Add("Target .30 inch");
             ListView1.Items[a].SubItems.Add("Juggernaut");
             ListView1.Items[a].SubItems.Add("185");
             ListView1.Items[a].SubItems.Add("0,284");
@@ -577,12 +577,6 @@ namespace Vnější_balistika
             ListView1.Items[a].SubItems.Add("FB");
             ListView1.Items[a].SubItems.Add("80");
             ListView1.Items[a].SubItems.Add("0,145");
-            a = a + 1;
-
-            ListView1.Items.Add("Varmint 6 mm");
-            ListView1.Items[a].SubItems.Add("High BC FB");
-            ListView1.Items[a].SubItems.Add("88");
-            ListView1.Items[a].SubItems.Add("0,184");
             a = a + 1;
 
             // Tactical 30

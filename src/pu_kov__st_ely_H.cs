@@ -48,13 +48,13 @@ namespace Vnější_balistika
             // Items.Add creates the row and its first cell, which is the product code with the
             // calibre in brackets. The three SubItems.Add calls that follow attach to the row at
             // index números, so they only reach this row while números still matches it.
-            ListView1.Items.Add("30730 (.30 inch)");
+            ListView1.Items.Add("2249 (.22 inch)");
             // First sub-item, shown under "Typ střely".
-            ListView1.Items[números].SubItems.Add("SUB-X");
+            ListView1.Items[números].SubItems.Add("Match");
             // Second sub-item, the weight in grains.
-            ListView1.Items[números].SubItems.Add("190");
+            ListView1.Items[números].SubItems.Add("52");
             // Third sub-item, the G1 coefficient.
-            ListView1.Items[números].SubItems.Add("0,437");
+            ListView1.Items[números].SubItems.Add("0,229");
 
             // Moves to the next row's index. Every later block repeats this add-row,
             // add-three-sub-items, increment pattern. If one increment is left out, the next row's
@@ -66,13 +66,6 @@ namespace Vnější_balistika
             // Rows appear in the order they are added. Within each type the codes are not sorted
             // by calibre or weight, so the displayed order is exactly this source order unless
             // sorting is switched on elsewhere.
-            ListView1.Items.Add("2249 (.22 inch)");
-            ListView1.Items[números].SubItems.Add("Match");
-            ListView1.Items[números].SubItems.Add("52");
-            ListView1.Items[números].SubItems.Add("0,229");
-
-            números = checked(números + 1);
-
             ListView1.Items.Add("2250 (.22 inch)");
             ListView1.Items[números].SubItems.Add("Match");
             ListView1.Items[números].SubItems.Add("53");

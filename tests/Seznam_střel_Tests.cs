@@ -56,7 +56,7 @@ namespace Vnější_balistika.Tests
             Assert.False(seznam.checkbox_Sierra.Font.Bold);
             Assert.True(seznam.checkbox_Hornady.Font.Bold);
             Assert.Equal(4, seznam.ListView1.Columns.Count);
-            Assert.Equal(269, seznam.ListView1.Items.Count);
+            Assert.Equal(268, seznam.ListView1.Items.Count);
             foreach (ListViewItem řádek in seznam.ListView1.Items)
             {
                 Assert.Equal(4, řádek.SubItems.Count);
