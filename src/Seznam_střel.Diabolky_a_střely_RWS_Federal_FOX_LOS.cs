@@ -1,6 +1,4 @@
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using System.Windows.Forms;
 
 namespace Vnější_balistika
 {

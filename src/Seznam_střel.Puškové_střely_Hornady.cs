@@ -1,7 +1,5 @@
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
-using Vnější_balistika.My;
 
 namespace Vnější_balistika
 {

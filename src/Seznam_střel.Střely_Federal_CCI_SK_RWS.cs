@@ -1,7 +1,6 @@
 namespace Vnější_balistika
 {
     using Microsoft.VisualBasic.CompilerServices;
-    using System;
     using System.Windows.Forms;
 
     public partial class Seznam_střel : Form

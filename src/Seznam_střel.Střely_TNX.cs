@@ -1,5 +1,4 @@
 using Microsoft.VisualBasic.CompilerServices;
-using System.Windows.Forms;
 
 namespace Vnější_balistika
 {
