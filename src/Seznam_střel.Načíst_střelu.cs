@@ -1,11 +1,12 @@
 namespace Vnější_balistika {
     using global::System;
+    using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
     
     
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Seznam_střel : System.Windows.Forms.Form {
-        private void button_načíst_střelu_Click(object sender, System.EventArgs e) {
+        private void button_načíst_střelu_Click(object sender, EventArgs e) {
             chyba = false;
             try {
                 if (checkbox_SB_Pistole.Checked) {
@@ -13,8 +14,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Název střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_LOS.Checked) {
@@ -22,8 +23,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Název střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_LEE.Checked) {
@@ -31,8 +32,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Název střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_TNX_Pistole.Checked) {
@@ -40,8 +41,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Název střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_SB_Puška.Checked) {
@@ -49,8 +50,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Kód střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_L.Checked) {
@@ -58,8 +59,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G7: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Kód střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G7 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G7 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_Hornady.Checked) {
@@ -67,8 +68,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Kód a ráže střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_Sierra.Checked) {
@@ -76,8 +77,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Název a ráže střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_Berger.Checked) {
@@ -85,8 +86,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G7: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Název a ráže střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G7 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G7 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_TNX_Puška.Checked) {
@@ -94,8 +95,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Název střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Načtená střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_N.Checked) {
@@ -103,8 +104,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Název a ráže střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_FOX.Checked) {
@@ -112,8 +113,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Ráže střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_federal_puška.Checked) {
@@ -121,8 +122,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Ráže střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_RWS_puškové.Checked) {
@@ -130,8 +131,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G7: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Ráže střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G7 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G7 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_diabolky.Checked) {
@@ -139,8 +140,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient JSBE: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Ráže a název střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Výrobce střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_JSBE = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_JSBE = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_SB_malorážka.Checked) {
@@ -148,8 +149,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Název střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_RWS_malorazka.Checked) {
@@ -157,8 +158,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Název střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_SK_malorážka.Checked) {
@@ -166,8 +167,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Název střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_CCI.Checked) {
@@ -175,8 +176,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Název střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_federal_pistole.Checked) {
@@ -184,8 +185,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Název a ráže střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_federal_malorážka.Checked) {
@@ -193,8 +194,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Název a ráže střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else if (checkbox_H_pistole.Checked) {
@@ -202,8 +203,8 @@ namespace Vnější_balistika {
                     label_balistický_koeficient.Text = "Balistický koeficient G1: " + ListView1.SelectedItems[0].SubItems[3].Text;
                     label_střela.Text = "Kód a ráže střely: " + ListView1.SelectedItems[0].SubItems[0].Text;
                     label_typ_střely.Text = "Typ střely: " + ListView1.SelectedItems[0].SubItems[1].Text;
-                    hmotnost_střely = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
-                    balistický_koeficient_G1 = Microsoft.VisualBasic.CompilerServices.Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
+                    hmotnost_střely = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[2].Text);
+                    balistický_koeficient_G1 = Conversions.ToDecimal(ListView1.SelectedItems[0].SubItems[3].Text);
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Show();
                     My.MyProject.Forms.Hlavní_okno.label_načtená_střela.Text = "Střela: " + ListView1.SelectedItems[0].SubItems[0].Text + " (" + ListView1.SelectedItems[0].SubItems[1].Text + ")";
                 } else {
@@ -324,12 +325,10 @@ namespace Vnější_balistika {
                 } else {
                     chyba = true;
                 }
-            } catch (Exception ex) {
-                ProjectData.SetProjectError(ex);
+            } catch (Exception) {
                 chyba = true;
-                ProjectData.ClearProjectError();
             }
-            if (chyba) Microsoft.VisualBasic.Interaction.MsgBox("Zvolte střelu kterou chcete načíst.\r\nTip: Zvolit střelu lze kliknutím na její libovolný parametr, nebo na řádek, ve kterém se nachází.", Microsoft.VisualBasic.MsgBoxStyle.Exclamation, null);
+            if (chyba) Interaction.MsgBox("Zvolte střelu kterou chcete načíst.\r\nTip: Zvolit střelu lze kliknutím na její libovolný parametr, nebo na řádek, ve kterém se nachází.", MsgBoxStyle.Exclamation, null);
         }
     }
 }
