@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace Vnější_balistika
 {
     public partial class Seznam_střel : System.Windows.Forms.Form
@@ -7,10 +5,10 @@ namespace Vnější_balistika
         private void diabolky()
         {
             short a = 0;
-            ListView1.Columns.Add(Conversions.ToString(0)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(1)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(2)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(3)).Width = 237;
+            ListView1.Columns.Add("0").Width = 237;
+            ListView1.Columns.Add("1").Width = 237;
+            ListView1.Columns.Add("2").Width = 237;
+            ListView1.Columns.Add("3").Width = 237;
             ListView1.Columns[0].Text = "Ráže a název střely";
             ListView1.Columns[1].Text = "Výrobce střely";
             ListView1.Columns[2].Text = "Hmotnost střely [g]";
@@ -275,10 +273,10 @@ namespace Vnější_balistika
         private void puškové_střely_RWS()
         {
             short a = 0;
-            ListView1.Columns.Add(Conversions.ToString(0)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(1)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(2)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(3)).Width = 237;
+            ListView1.Columns.Add("0").Width = 237;
+            ListView1.Columns.Add("1").Width = 237;
+            ListView1.Columns.Add("2").Width = 237;
+            ListView1.Columns.Add("3").Width = 237;
             ListView1.Columns[0].Text = "Ráže střely";
             ListView1.Columns[1].Text = "Typ střely";
             ListView1.Columns[2].Text = "Hmotnost střely [g]";
@@ -338,10 +336,10 @@ namespace Vnější_balistika
         private void puškové_střely_federal()
         {
             short a = 0;
-            ListView1.Columns.Add(Conversions.ToString(0)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(1)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(2)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(3)).Width = 237;
+            ListView1.Columns.Add("0").Width = 237;
+            ListView1.Columns.Add("1").Width = 237;
+            ListView1.Columns.Add("2").Width = 237;
+            ListView1.Columns.Add("3").Width = 237;
             ListView1.Columns[0].Text = "Ráže střely";
             ListView1.Columns[1].Text = "Typ střely";
             ListView1.Columns[2].Text = "Hmotnost střely [grs]";
@@ -481,10 +479,10 @@ namespace Vnější_balistika
         private void puškové_střely_FOX()
         {
             short a = 0;
-            ListView1.Columns.Add(Conversions.ToString(0)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(1)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(2)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(3)).Width = 237;
+            ListView1.Columns.Add("0").Width = 237;
+            ListView1.Columns.Add("1").Width = 237;
+            ListView1.Columns.Add("2").Width = 237;
+            ListView1.Columns.Add("3").Width = 237;
             ListView1.Columns[0].Text = "Ráže střely";
             ListView1.Columns[1].Text = "Typ střely";
             ListView1.Columns[2].Text = "Hmotnost střely [grs]";
@@ -574,10 +572,10 @@ namespace Vnější_balistika
         private void pistolové_střely_LOS()
         {
             short a = 0;
-            ListView1.Columns.Add(Conversions.ToString(0)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(1)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(2)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(3)).Width = 237;
+            ListView1.Columns.Add("0").Width = 237;
+            ListView1.Columns.Add("1").Width = 237;
+            ListView1.Columns.Add("2").Width = 237;
+            ListView1.Columns.Add("3").Width = 237;
             ListView1.Columns[0].Text = "Název střely";
             ListView1.Columns[1].Text = "Typ střely";
             ListView1.Columns[2].Text = "Hmotnost střely [grs]";

@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
 
 namespace Vnější_balistika
@@ -8,10 +7,10 @@ namespace Vnější_balistika
         private void pistolové_střely_LEE()
         {
             int num = 0;
-            ListView1.Columns.Add(Conversions.ToString(0)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(1)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(2)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(3)).Width = 237;
+            ListView1.Columns.Add("0").Width = 237;
+            ListView1.Columns.Add("1").Width = 237;
+            ListView1.Columns.Add("2").Width = 237;
+            ListView1.Columns.Add("3").Width = 237;
             ListView1.Columns[0].Text = "Název střely";
             ListView1.Columns[1].Text = "Typ střely";
             ListView1.Columns[2].Text = "Hmotnost střely [grs]";
@@ -226,10 +225,10 @@ namespace Vnější_balistika
         private void malorážkové_střely_SB()
         {
             int num = 0;
-            ListView1.Columns.Add(Conversions.ToString(0)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(1)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(2)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(3)).Width = 237;
+            ListView1.Columns.Add("0").Width = 237;
+            ListView1.Columns.Add("1").Width = 237;
+            ListView1.Columns.Add("2").Width = 237;
+            ListView1.Columns.Add("3").Width = 237;
             ListView1.Columns[0].Text = "Název střely";
             ListView1.Columns[1].Text = "Typ střely";
             ListView1.Columns[2].Text = "Hmotnost střely [g]";

@@ -8,10 +8,10 @@ namespace Vnější_balistika
 		{
 			int I;
 			I = 0;
-			this.ListView1.Columns.Add((0).ToString()).Width = 237;
-			this.ListView1.Columns.Add((1).ToString()).Width = 237;
-			this.ListView1.Columns.Add((2).ToString()).Width = 237;
-			this.ListView1.Columns.Add((3).ToString()).Width = 237;
+			this.ListView1.Columns.Add("0").Width = 237;
+			this.ListView1.Columns.Add("1").Width = 237;
+			this.ListView1.Columns.Add("2").Width = 237;
+			this.ListView1.Columns.Add("3").Width = 237;
 			this.ListView1.Columns[0].Text = "Kód střely";
 			this.ListView1.Columns[1].Text = "Typ střely";
 			this.ListView1.Columns[2].Text = "Hmotnost střely [g]";
@@ -426,10 +426,10 @@ namespace Vnější_balistika
 		{
 			int I;
 			I = 0;
-			this.ListView1.Columns.Add((0).ToString()).Width = 237;
-			this.ListView1.Columns.Add((1).ToString()).Width = 237;
-			this.ListView1.Columns.Add((2).ToString()).Width = 237;
-			this.ListView1.Columns.Add((3).ToString()).Width = 237;
+			this.ListView1.Columns.Add("0").Width = 237;
+			this.ListView1.Columns.Add("1").Width = 237;
+			this.ListView1.Columns.Add("2").Width = 237;
+			this.ListView1.Columns.Add("3").Width = 237;
 			this.ListView1.Columns[0].Text = "Název střely";
 			this.ListView1.Columns[1].Text = "Typ střely";
 			this.ListView1.Columns[2].Text = "Hmotnost střely [g]";

@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace Vnější_balistika
 {
     public partial class Seznam_střel
@@ -8,10 +6,10 @@ namespace Vnější_balistika
         {
             int a = 0;
 
-            ListView1.Columns.Add(Conversions.ToString(0)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(1)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(2)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(3)).Width = 237;
+            ListView1.Columns.Add("0").Width = 237;
+            ListView1.Columns.Add("1").Width = 237;
+            ListView1.Columns.Add("2").Width = 237;
+            ListView1.Columns.Add("3").Width = 237;
             ListView1.Columns[0].Text = "Název a ráže střely";
             ListView1.Columns[1].Text = "Typ střely";
             ListView1.Columns[2].Text = "Hmotnost střely [grs]";

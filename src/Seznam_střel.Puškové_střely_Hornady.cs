@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace Vnější_balistika
 {
@@ -25,10 +24,10 @@ namespace Vnější_balistika
             // Each column is created with its own index as a placeholder header ("0" to "3") and
             // renamed below, so the header text is set in one place. All four are 237 pixels wide,
             // 948 pixels in total; changing one width does not change the others.
-            ListView1.Columns.Add(Conversions.ToString(0)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(1)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(2)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(3)).Width = 237;
+            ListView1.Columns.Add("0").Width = 237;
+            ListView1.Columns.Add("1").Width = 237;
+            ListView1.Columns.Add("2").Width = 237;
+            ListView1.Columns.Add("3").Width = 237;
 
             // Header order fixes the meaning of every sub-item below. Each row adds its sub-items
             // in the same order: type, weight, coefficient. Reordering these headers without

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace Vnější_balistika;
 
@@ -18,10 +17,10 @@ public partial class Seznam_střel : Form
     int index = 0;
     // Column keys are just the indexes 0 to 3 as text; the visible headers are set below by
     // position. Four columns of 237 pixels make a table 948 pixels wide.
-    ListView1.Columns.Add(Conversions.ToString(0)).Width = 237;
-    ListView1.Columns.Add(Conversions.ToString(1)).Width = 237;
-    ListView1.Columns.Add(Conversions.ToString(2)).Width = 237;
-    ListView1.Columns.Add(Conversions.ToString(3)).Width = 237;
+    ListView1.Columns.Add("0").Width = 237;
+    ListView1.Columns.Add("1").Width = 237;
+    ListView1.Columns.Add("2").Width = 237;
+    ListView1.Columns.Add("3").Width = 237;
     ListView1.Columns[0].Text = "Kód střely";
     ListView1.Columns[1].Text = "Typ střely";
     ListView1.Columns[2].Text = "Hmotnost střely [grs]";

@@ -16,13 +16,12 @@ namespace Vnější_balistika
             // or removed in the middle, every later row gets the wrong type, weight and
             // coefficient. When the method ends, a equals the number of rows added, here 181.
             int a = 0;
-            // Each header is created with placeholder text: Conversions.ToString turns 0 to 3 into
-            // "0" to "3". The real captions are set just below. Each column is 237 pixels wide, so
-            // the four together span 948 pixels.
-            ListView1.Columns.Add(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0)).Width = 237;
-            ListView1.Columns.Add(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(1)).Width = 237;
-            ListView1.Columns.Add(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(2)).Width = 237;
-            ListView1.Columns.Add(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(3)).Width = 237;
+            // Each header is created with placeholder text, "0" to "3". The real captions are set
+            // just below. Each column is 237 pixels wide, so the four together span 948 pixels.
+            ListView1.Columns.Add("0").Width = 237;
+            ListView1.Columns.Add("1").Width = 237;
+            ListView1.Columns.Add("2").Width = 237;
+            ListView1.Columns.Add("3").Width = 237;
             // Columns[0] to [3] are the four headers just added, so this only works when the list
             // had no columns before. The column order fixes the order of the values in every row:
             // name and calibre, type, weight in grains, G1 coefficient.

@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
 using System.Windows.Forms;
 
 namespace Vnější_balistika
@@ -23,10 +22,10 @@ namespace Vnější_balistika
             // captions below. Column n here is the column whose Text is set with Columns[n]. All
             // four use the same width of 237 pixels, so the table is 948 pixels wide before
             // borders and the scroll bar.
-            ListView1.Columns.Add(Conversions.ToString(0)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(1)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(2)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(3)).Width = 237;
+            ListView1.Columns.Add("0").Width = 237;
+            ListView1.Columns.Add("1").Width = 237;
+            ListView1.Columns.Add("2").Width = 237;
+            ListView1.Columns.Add("3").Width = 237;
 
             // Captions in display order. Every row below adds exactly three sub-items after its
             // main text, and these must match columns 1 to 3: line name, weight in grains, then

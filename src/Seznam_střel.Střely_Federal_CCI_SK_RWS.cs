@@ -1,6 +1,5 @@
 namespace Vnější_balistika
 {
-    using Microsoft.VisualBasic.CompilerServices;
     using System.Windows.Forms;
 
     public partial class Seznam_střel : Form
@@ -22,7 +21,7 @@ namespace Vnější_balistika
             {
                 // The number given here is only a temporary header and is overwritten below. Four
                 // columns at 237 pixels make the table 948 pixels wide.
-                ListView1.Columns.Add(Conversions.ToString(sloupec)).Width = 237;
+                ListView1.Columns.Add(sloupec.ToString()).Width = 237;
             }
             ListView1.Columns[0].Text = "Název a ráže střely";
             ListView1.Columns[1].Text = "Typ střely";
@@ -177,7 +176,7 @@ namespace Vnější_balistika
             int index = 0;
             for (int sloupec = 0; sloupec < 4; sloupec++)
             {
-                ListView1.Columns.Add(Conversions.ToString(sloupec)).Width = 237;
+                ListView1.Columns.Add(sloupec.ToString()).Width = 237;
             }
             ListView1.Columns[0].Text = "Název a ráže střely";
             ListView1.Columns[1].Text = "Typ střely";
@@ -256,7 +255,7 @@ namespace Vnější_balistika
             int index = 0;
             for (int sloupec = 0; sloupec < 4; sloupec++)
             {
-                ListView1.Columns.Add(Conversions.ToString(sloupec)).Width = 237;
+                ListView1.Columns.Add(sloupec.ToString()).Width = 237;
             }
             ListView1.Columns[0].Text = "Název střely";
             ListView1.Columns[1].Text = "Typ střely";
@@ -385,7 +384,7 @@ namespace Vnější_balistika
             int index = 0;
             for (int sloupec = 0; sloupec < 4; sloupec++)
             {
-                ListView1.Columns.Add(Conversions.ToString(sloupec)).Width = 237;
+                ListView1.Columns.Add(sloupec.ToString()).Width = 237;
             }
             ListView1.Columns[0].Text = "Název střely";
             ListView1.Columns[1].Text = "Typ střely";
@@ -458,7 +457,7 @@ namespace Vnější_balistika
             int index = 0;
             for (int sloupec = 0; sloupec < 4; sloupec++)
             {
-                ListView1.Columns.Add(Conversions.ToString(sloupec)).Width = 237;
+                ListView1.Columns.Add(sloupec.ToString()).Width = 237;
             }
             ListView1.Columns[0].Text = "Název střely";
             ListView1.Columns[1].Text = "Typ střely";

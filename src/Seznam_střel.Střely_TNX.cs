@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace Vnější_balistika
 {
     public partial class Seznam_střel : System.Windows.Forms.Form
@@ -9,13 +7,13 @@ namespace Vnější_balistika
             var c1 = 0;
 
             // první sloupec - 0 
-            ListView1.Columns.Add(Conversions.ToString(0)).Width = 237;
+            ListView1.Columns.Add("0").Width = 237;
             // druhý sloupec - 1
-            ListView1.Columns.Add(Conversions.ToString(1)).Width = 237;
+            ListView1.Columns.Add("1").Width = 237;
             // třetí sloupec - 2
-            ListView1.Columns.Add(Conversions.ToString(2)).Width = 237;
+            ListView1.Columns.Add("2").Width = 237;
             // čtvrtý sloupec - 3
-            ListView1.Columns.Add(Conversions.ToString(3)).Width = 237;
+            ListView1.Columns.Add("3").Width = 237;
 
             // první sloupec - 0 
             ListView1.Columns[0].Text = "Název střely";
@@ -281,13 +279,13 @@ namespace Vnější_balistika
             var c1 = 0;
 
             // první sloupec - 0 
-            ListView1.Columns.Add(Conversions.ToString(0)).Width = 237;
+            ListView1.Columns.Add("0").Width = 237;
             // druhý sloupec - 1
-            ListView1.Columns.Add(Conversions.ToString(1)).Width = 237;
+            ListView1.Columns.Add("1").Width = 237;
             // třetí sloupec - 2
-            ListView1.Columns.Add(Conversions.ToString(2)).Width = 237;
+            ListView1.Columns.Add("2").Width = 237;
             // čtvrtý sloupec - 3
-            ListView1.Columns.Add(Conversions.ToString(3)).Width = 237;
+            ListView1.Columns.Add("3").Width = 237;
 
             // první sloupec - 0 
             ListView1.Columns[0].Text = "Název střely";

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace Vnější_balistika
 {
@@ -364,10 +363,10 @@ namespace Vnější_balistika
         {
             int a = 0;
             ////přidání sloupců
-            ListView1.Columns.Add(Conversions.ToString(0)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(1)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(2)).Width = 237;
-            ListView1.Columns.Add(Conversions.ToString(3)).Width = 237;
+            ListView1.Columns.Add("0").Width = 237;
+            ListView1.Columns.Add("1").Width = 237;
+            ListView1.Columns.Add("2").Width = 237;
+            ListView1.Columns.Add("3").Width = 237;
             ListView1.Columns[0].Text = "Kód a ráže střely";
             ListView1.Columns[1].Text = "Typ střely";
             ListView1.Columns[2].Text = "Hmotnost střely [grs]";
