@@ -6,8 +6,7 @@ namespace Vnější_balistika
 	{
 		private void puškové_střely_SB()
 		{
-			int I;
-			I = 0;
+			int I = 0;
 			this.ListView1.Columns.Add("0").Width = 237;
 			this.ListView1.Columns.Add("1").Width = 237;
 			this.ListView1.Columns.Add("2").Width = 237;
@@ -424,8 +423,7 @@ namespace Vnější_balistika
 		}
 		private void pistolové_střely_SB()
 		{
-			int I;
-			I = 0;
+			int I = 0;
 			this.ListView1.Columns.Add("0").Width = 237;
 			this.ListView1.Columns.Add("1").Width = 237;
 			this.ListView1.Columns.Add("2").Width = 237;

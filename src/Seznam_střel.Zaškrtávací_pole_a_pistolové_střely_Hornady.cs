@@ -12,7 +12,7 @@ namespace Vnější_balistika
             if (checkbox_SB_Puška.Checked)
             {
                 checkbox_SB_Puška.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 1;
+                číslo_zaškrtnutého_pole = 1;
                 operace_checkbox();
                 puškové_střely_SB();
             }
@@ -28,7 +28,7 @@ namespace Vnější_balistika
             if (checkbox_L.Checked)
             {
                 checkbox_L.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 3;
+                číslo_zaškrtnutého_pole = 3;
                 operace_checkbox();
                 puškové_střely_L();
             }
@@ -44,7 +44,7 @@ namespace Vnější_balistika
             if (checkbox_Hornady.Checked)
             {
                 checkbox_Hornady.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 2;
+                číslo_zaškrtnutého_pole = 2;
                 operace_checkbox();
                 puškové_střely_H();
             }
@@ -60,7 +60,7 @@ namespace Vnější_balistika
             if (checkbox_Sierra.Checked)
             {
                 checkbox_Sierra.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 4;
+                číslo_zaškrtnutého_pole = 4;
                 operace_checkbox();
                 puškové_střely_S();
             }
@@ -76,7 +76,7 @@ namespace Vnější_balistika
             if (checkbox_Berger.Checked)
             {
                 checkbox_Berger.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 5;
+                číslo_zaškrtnutého_pole = 5;
                 operace_checkbox();
                 puškové_střely_B();
             }
@@ -92,7 +92,7 @@ namespace Vnější_balistika
             if (checkbox_TNX_Puška.Checked)
             {
                 checkbox_TNX_Puška.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 10;
+                číslo_zaškrtnutého_pole = 10;
                 operace_checkbox();
                 puškové_střely_TNX();
             }
@@ -108,7 +108,7 @@ namespace Vnější_balistika
             if (checkbox_N.Checked)
             {
                 checkbox_N.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 6;
+                číslo_zaškrtnutého_pole = 6;
                 operace_checkbox();
                 puškové_střely_N();
             }
@@ -124,7 +124,7 @@ namespace Vnější_balistika
             if (checkbox_federal_puška.Checked)
             {
                 checkbox_federal_puška.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 7;
+                číslo_zaškrtnutého_pole = 7;
                 operace_checkbox();
                 puškové_střely_federal();
             }
@@ -140,7 +140,7 @@ namespace Vnější_balistika
             if (checkbox_FOX.Checked)
             {
                 checkbox_FOX.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 8;
+                číslo_zaškrtnutého_pole = 8;
                 operace_checkbox();
                 puškové_střely_FOX();
             }
@@ -156,7 +156,7 @@ namespace Vnější_balistika
             if (checkbox_SB_Pistole.Checked)
             {
                 checkbox_SB_Pistole.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 16;
+                číslo_zaškrtnutého_pole = 16;
                 operace_checkbox();
                 pistolové_střely_SB();
             }
@@ -172,7 +172,7 @@ namespace Vnější_balistika
             if (checkbox_LEE.Checked)
             {
                 checkbox_LEE.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 18;
+                číslo_zaškrtnutého_pole = 18;
                 operace_checkbox();
                 pistolové_střely_LEE();
             }
@@ -188,7 +188,7 @@ namespace Vnější_balistika
             if (checkbox_LOS.Checked)
             {
                 checkbox_LOS.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 19;
+                číslo_zaškrtnutého_pole = 19;
                 operace_checkbox();
                 pistolové_střely_LOS();
             }
@@ -204,7 +204,7 @@ namespace Vnější_balistika
             if (checkbox_TNX_Pistole.Checked)
             {
                 checkbox_TNX_Pistole.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 20;
+                číslo_zaškrtnutého_pole = 20;
                 operace_checkbox();
                 pistolové_střely_TNX();
             }
@@ -220,7 +220,7 @@ namespace Vnější_balistika
             if (checkbox_diabolky.Checked)
             {
                 checkbox_diabolky.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 11;
+                číslo_zaškrtnutého_pole = 11;
                 operace_checkbox();
                 diabolky();
             }
@@ -236,7 +236,7 @@ namespace Vnější_balistika
             if (checkbox_federal_malorážka.Checked)
             {
                 checkbox_federal_malorážka.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 13;
+                číslo_zaškrtnutého_pole = 13;
                 operace_checkbox();
                 malorážkové_střely_federal();
             }
@@ -252,7 +252,7 @@ namespace Vnější_balistika
             if (checkbox_SB_malorážka.Checked)
             {
                 checkbox_SB_malorážka.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 12;
+                číslo_zaškrtnutého_pole = 12;
                 operace_checkbox();
                 malorážkové_střely_SB();
             }
@@ -268,7 +268,7 @@ namespace Vnější_balistika
             if (checkbox_CCI.Checked)
             {
                 checkbox_CCI.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 14;
+                číslo_zaškrtnutého_pole = 14;
                 operace_checkbox();
                 malorážkové_střely_CCI();
             }
@@ -284,7 +284,7 @@ namespace Vnější_balistika
             if (checkbox_RWS_malorazka.Checked)
             {
                 checkbox_RWS_malorazka.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 15;
+                číslo_zaškrtnutého_pole = 15;
                 operace_checkbox();
                 malorážkové_střely_RWS();
             }
@@ -300,7 +300,7 @@ namespace Vnější_balistika
             if (checkbox_RWS_puškové.Checked)
             {
                 checkbox_RWS_puškové.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 9;
+                číslo_zaškrtnutého_pole = 9;
                 operace_checkbox();
                 puškové_střely_RWS();
             }
@@ -316,7 +316,7 @@ namespace Vnější_balistika
             if (checkbox_federal_pistole.Checked)
             {
                 checkbox_federal_pistole.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 17;
+                číslo_zaškrtnutého_pole = 17;
                 operace_checkbox();
                 pistolové_střely_federal();
             }
@@ -332,7 +332,7 @@ namespace Vnější_balistika
             if (checkbox_SK_malorážka.Checked)
             {
                 checkbox_SK_malorážka.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 21;
+                číslo_zaškrtnutého_pole = 21;
                 operace_checkbox();
                 malorážkové_střely_SK();
             }
@@ -348,7 +348,7 @@ namespace Vnější_balistika
             if (checkbox_H_pistole.Checked)
             {
                 checkbox_H_pistole.Font = new Font("Microsoft Sans Serif", 16f, FontStyle.Bold, GraphicsUnit.World, 0);
-                i = 22;
+                číslo_zaškrtnutého_pole = 22;
                 operace_checkbox();
                 pistolové_střely_Hornady();
             }

@@ -37,7 +37,7 @@ namespace Vnější_balistika
         internal Label label_balistický_koeficient;
         internal Button button_načíst_střelu;
 
-        private int i;
+        private int číslo_zaškrtnutého_pole;
         private bool chyba;
         private decimal hmotnost_střely;
         private decimal balistický_koeficient_G1;
@@ -131,14 +131,15 @@ namespace Vnější_balistika
             return checkbox;
         }
 
-        // Unchecks every box but number i (each one's handler resets its font and clears the list),
-        // so one table shows at a time and the fill method that follows starts on an empty ListView1.
+        // Unchecks every box but number číslo_zaškrtnutého_pole (each one's handler resets its font
+        // and clears the list), so one table shows at a time and the fill method that follows starts
+        // on an empty ListView1.
         private void operace_checkbox()
         {
             CheckBox[] checkboxy = { checkbox_SB_Puška, checkbox_Hornady, checkbox_L, checkbox_Sierra, checkbox_Berger, checkbox_N, checkbox_federal_puška, checkbox_FOX, checkbox_RWS_puškové, checkbox_TNX_Puška, checkbox_diabolky, checkbox_SB_malorážka, checkbox_federal_malorážka, checkbox_CCI, checkbox_RWS_malorazka, checkbox_SB_Pistole, checkbox_federal_pistole, checkbox_LEE, checkbox_LOS, checkbox_TNX_Pistole, checkbox_SK_malorážka, checkbox_H_pistole };
             for (int číslo = 1; číslo <= checkboxy.Length; číslo++)
             {
-                if (číslo != i)
+                if (číslo != číslo_zaškrtnutého_pole)
                 {
                     checkboxy[číslo - 1].Checked = false;
                 }
