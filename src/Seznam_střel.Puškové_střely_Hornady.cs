@@ -1779,7 +1779,7 @@ namespace Vnější_balistika
 
             números = checked(números + 1);
 
-            // Product codes in this group have six digits. The first cell is free text, so nothing
+            // Product codes here have four to six digits. The first cell is free text, so nothing
             // limits the length of a code or requires it to be numeric; some codes end in a
             // letter, such as "2263B".
             ListView1.Items.Add("243704 (6 mm)");
