@@ -4,7 +4,7 @@ namespace Vnější_balistika
     {
         private void diabolky()
         {
-            short a = 0;
+            int a = 0;
             ListView1.Columns.Add("0").Width = 237;
             ListView1.Columns.Add("1").Width = 237;
             ListView1.Columns.Add("2").Width = 237;
@@ -272,7 +272,7 @@ namespace Vnější_balistika
 
         private void puškové_střely_RWS()
         {
-            short a = 0;
+            int a = 0;
             ListView1.Columns.Add("0").Width = 237;
             ListView1.Columns.Add("1").Width = 237;
             ListView1.Columns.Add("2").Width = 237;
@@ -335,7 +335,7 @@ namespace Vnější_balistika
 
         private void puškové_střely_federal()
         {
-            short a = 0;
+            int a = 0;
             ListView1.Columns.Add("0").Width = 237;
             ListView1.Columns.Add("1").Width = 237;
             ListView1.Columns.Add("2").Width = 237;
@@ -478,7 +478,7 @@ namespace Vnější_balistika
 
         private void puškové_střely_FOX()
         {
-            short a = 0;
+            int a = 0;
             ListView1.Columns.Add("0").Width = 237;
             ListView1.Columns.Add("1").Width = 237;
             ListView1.Columns.Add("2").Width = 237;
@@ -571,7 +571,7 @@ namespace Vnější_balistika
 
         private void pistolové_střely_LOS()
         {
-            short a = 0;
+            int a = 0;
             ListView1.Columns.Add("0").Width = 237;
             ListView1.Columns.Add("1").Width = 237;
             ListView1.Columns.Add("2").Width = 237;
